@@ -46,8 +46,8 @@ namespace Interop.Office.Core
 		internal void Belt_Load(object sender, EventArgs e)
 		{
 			tipPic.SetToolTip(this.pictureBox111, "双击查看大图");
-			this.pictureBox111.Image = Image.FromFile(AllData.StartUpPath + @"\WYX\Belt\IMG\111.gif");
-			this.piccao.ImageLocation = AllData.StartUpPath + @"\WYX\Belt\IMG\belt_cao.gif";
+			this.pictureBox111.Image = Image.FromFile(AllData.StartUpPath + @"/WYX/Belt/IMG/111.gif");
+			this.piccao.ImageLocation = AllData.StartUpPath + @"/WYX/Belt/IMG/belt_cao.gif";
 			this.txtA_P.Text = "12";
 			// Fills Pd from the default power before the rest of the defaults trigger lookups.
 			textBox2_Leave(null, null);
@@ -641,11 +641,11 @@ namespace Interop.Office.Core
 
 			if (this.radioB_3.Checked)
 			{
-				this.piccao.ImageLocation = AllData.StartUpPath + @"\WYX\Belt\IMG\belt_cao_Z.png";
+				this.piccao.ImageLocation = AllData.StartUpPath + @"/WYX/Belt/IMG/belt_cao_Z.png";
 			}
 			else
 			{
-				this.piccao.ImageLocation = AllData.StartUpPath + @"\WYX\Belt\IMG\belt_cao.gif";
+				this.piccao.ImageLocation = AllData.StartUpPath + @"/WYX/Belt/IMG/belt_cao.gif";
 			}
 		}
 
@@ -983,9 +983,9 @@ namespace Interop.Office.Core
 			}
 
 			string objName = obj.Name;
-			string StartUpPathA = AllData.StartUpPath + @"\WYX\Belt\IMG\belt_2A.JPG";
-			string StartUpPathB = AllData.StartUpPath + @"\WYX\Belt\IMG\belt_2C.JPG";
-			string StartUpPathC = AllData.StartUpPath + @"\WYX\Belt\IMG\belt_2B.JPG";
+			string StartUpPathA = AllData.StartUpPath + @"/WYX/Belt/IMG/belt_2A.JPG";
+			string StartUpPathB = AllData.StartUpPath + @"/WYX/Belt/IMG/belt_2C.JPG";
+			string StartUpPathC = AllData.StartUpPath + @"/WYX/Belt/IMG/belt_2B.JPG";
 
 			//大带轮
 			if (bIs_big)
@@ -1083,7 +1083,7 @@ namespace Interop.Office.Core
                 return;
 			}
 
-			string dlPath = AllData.StartUpPath + @"\WYX\belt\DL\";
+			string dlPath = AllData.StartUpPath + @"/WYX/Belt/DL/";
 			string strLittle = "实心轮";
 			string strLargeness = "实心轮";
 
@@ -1135,7 +1135,7 @@ namespace Interop.Office.Core
 				return;
 			}
 
-			string strFolder = folder.SelectedPath + @"\";
+			string strFolder = folder.SelectedPath + @"/";
 			folder.Dispose();
 
 			//复制到所选择的路径
@@ -1316,11 +1316,11 @@ namespace Interop.Office.Core
 			//打开零件模板
 			if (this.radioB_3.Checked)
 			{
-				Part = (SolidWorks.Interop.sldworks.ModelDoc2)AllData.NewDoc(false, false, AllData.StartUpPath + @"\WYX\belt\prtdot\Z" + this.Temp_TB_name + ".prtdot");
+				Part = (SolidWorks.Interop.sldworks.ModelDoc2)AllData.NewDoc(false, false, AllData.StartUpPath + @"/WYX/Belt/prtdot/Z" + this.Temp_TB_name + ".prtdot");
 			}
 			else
 			{	
-				Part = (SolidWorks.Interop.sldworks.ModelDoc2)AllData.NewDoc(false, false, AllData.StartUpPath + @"\WYX\belt\prtdot\" + this.Temp_TB_name + ".prtdot");
+				Part = (SolidWorks.Interop.sldworks.ModelDoc2)AllData.NewDoc(false, false, AllData.StartUpPath + @"/WYX/Belt/prtdot/" + this.Temp_TB_name + ".prtdot");
 			}
 		
 			Part.SetTitle2(this.FileNameNOConf);

@@ -80,15 +80,15 @@ namespace Interop.Office.Core
 		{
 			if (this.iType == 1)
 			{
-				this.pictureBox1.ImageLocation = this.beltStartPath + "IMG\\1.jpg";
+				this.pictureBox1.ImageLocation = this.beltStartPath + "IMG/1.jpg";
 			}
 			else if (this.iType == 2)
 			{
-				this.pictureBox1.ImageLocation = this.beltStartPath + "IMG\\2.jpg";
+				this.pictureBox1.ImageLocation = this.beltStartPath + "IMG/2.jpg";
 			}
 			else if (this.iType == 3)
 			{
-				this.pictureBox1.ImageLocation = this.beltStartPath + "IMG\\3.jpg";
+				this.pictureBox1.ImageLocation = this.beltStartPath + "IMG/3.jpg";
 			}
 
 			// Pd is shown as passed in; it is parsed as a number only when the point is placed.
@@ -105,7 +105,7 @@ namespace Interop.Office.Core
 		{
 			get
 			{
-				return AllData.StartUpPath + @"\WYX\belt\";
+				return AllData.StartUpPath + @"/WYX/Belt/";
 			}
 		}
 

@@ -1,6 +1,6 @@
 using System;
 using System.Windows.Forms;
-using Md.PlugIn;
+using Md.Plugin;
 using SolidWorks.Interop.sldworks;
 using System.Drawing;
 using SolidWorks.Interop.swconst;
@@ -239,15 +239,15 @@ namespace Interop.Office.Core
             // Setting P fires txtA_P_TextChanged, so Pd shows 5 with the default Ka of 1.
             txtA_P.Text = "5";
 
-            pic2.Image = Image.FromFile(AllData.StartUpPath + @"\WYX\Belt\IMG\Belt_P_2.jpg");
-            pic3.Image = Image.FromFile(AllData.StartUpPath + @"\WYX\Belt\IMG\Belt_P_3.jpg");
-            pic4.Image = Image.FromFile(AllData.StartUpPath + @"\WYX\Belt\IMG\Belt_P_4.jpg");
-            pic5.Image = Image.FromFile(AllData.StartUpPath + @"\WYX\Belt\IMG\Belt_P_5.jpg");
-            pic6.Image = Image.FromFile(AllData.StartUpPath + @"\WYX\Belt\IMG\Belt_P_6.jpg");
-            pic8.Image = Image.FromFile(AllData.StartUpPath + @"\WYX\Belt\IMG\Belt_P_8.jpg");
+            pic2.Image = Image.FromFile(AllData.StartUpPath + @"/WYX/Belt/IMG/Belt_P_2.jpg");
+            pic3.Image = Image.FromFile(AllData.StartUpPath + @"/WYX/Belt/IMG/Belt_P_3.jpg");
+            pic4.Image = Image.FromFile(AllData.StartUpPath + @"/WYX/Belt/IMG/Belt_P_4.jpg");
+            pic5.Image = Image.FromFile(AllData.StartUpPath + @"/WYX/Belt/IMG/Belt_P_5.jpg");
+            pic6.Image = Image.FromFile(AllData.StartUpPath + @"/WYX/Belt/IMG/Belt_P_6.jpg");
+            pic8.Image = Image.FromFile(AllData.StartUpPath + @"/WYX/Belt/IMG/Belt_P_8.jpg");
 
-            picAw.Image = Image.FromFile(AllData.StartUpPath + @"\WYX\Belt\IMG\beltP_Aw.jpg");
-            picAu.Image = Image.FromFile(AllData.StartUpPath + @"\WYX\Belt\IMG\beltP_Au.jpg");
+            picAw.Image = Image.FromFile(AllData.StartUpPath + @"/WYX/Belt/IMG/beltP_Aw.jpg");
+            picAu.Image = Image.FromFile(AllData.StartUpPath + @"/WYX/Belt/IMG/beltP_Au.jpg");
         }
 
         private void btnKa_Click(object sender, System.EventArgs e)
@@ -596,9 +596,9 @@ namespace Interop.Office.Core
             string name = rad.Name;
 
             //图片：
-            string FormInfo = AllData.StartUpPath + @"\WYX\Belt\IMG\beltP_2A.JPG";
-            string FormInfo2 = AllData.StartUpPath + @"\WYX\Belt\IMG\beltP_2C.JPG";
-            string FormInfo3 = AllData.StartUpPath + @"\WYX\Belt\IMG\beltP_2B.JPG";
+            string FormInfo = AllData.StartUpPath + @"/WYX/Belt/IMG/beltP_2A.JPG";
+            string FormInfo2 = AllData.StartUpPath + @"/WYX/Belt/IMG/beltP_2C.JPG";
+            string FormInfo3 = AllData.StartUpPath + @"/WYX/Belt/IMG/beltP_2B.JPG";
             // The branch follows the current tab, not which radio fired. A *_big radio arriving
             // while tab 3 is not selected matches none of the names below and only relocks the
             // small-pulley controls.
@@ -736,7 +736,7 @@ namespace Interop.Office.Core
 
             bool result = false;
             //打开模板：
-            ModelDoc2 Part = (ModelDoc2)AllData.NewDoc(false, false, AllData.StartUpPath + @"\WYX\belt\prtdot\" + Temp_TB_name + ".prtdot");
+            ModelDoc2 Part = (ModelDoc2)AllData.NewDoc(false, false, AllData.StartUpPath + @"/WYX/Belt/prtdot/" + Temp_TB_name + ".prtdot");
 
             //修改零件名相关：
             Part.SetTitle2(FileNameNOConf);

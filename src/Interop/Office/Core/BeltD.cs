@@ -1,0 +1,11 @@
+namespace Interop.Office.Core
+{
+	internal class BeltD : System.Windows.Forms.Form
+	{
+		internal System.Windows.Forms.Panel panel1 = new System.Windows.Forms.Panel();
+
+		internal void BeltP_Load(object sender, System.EventArgs e)
+		{
+		}
+	}
+}
