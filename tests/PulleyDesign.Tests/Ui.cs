@@ -36,6 +36,33 @@ namespace PulleyDesign.Tests
         }
 
         /// <summary>
+        /// Raises a control's event as the user's mouse would, through its On... method.
+        /// </summary>
+        internal static void Raise(Control control, string onEvent, EventArgs e)
+        {
+            control.GetType().GetMethod(onEvent, BindingFlags.Instance | BindingFlags.NonPublic, null, new[] { e.GetType() }, null).Invoke(control, new object[] { e });
+        }
+
+        /// <summary>
+        /// What the action writes on the console, such as the SolidWorks stand-in's lines.
+        /// </summary>
+        internal static string Console(Action action)
+        {
+            System.IO.TextWriter console = System.Console.Out;
+            System.IO.StringWriter output = new System.IO.StringWriter();
+            System.Console.SetOut(output);
+            try
+            {
+                action();
+            }
+            finally
+            {
+                System.Console.SetOut(console);
+            }
+            return output.ToString();
+        }
+
+        /// <summary>
         /// Selects the tab page with this text in whichever tab control holds it.
         /// </summary>
         internal static void Tab(Control root, string text)

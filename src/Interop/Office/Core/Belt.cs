@@ -141,10 +141,9 @@ namespace Interop.Office.Core
 			// A non-numeric entry leaves iSpeed_S at 0, which the range check below rejects.
 			Int32.TryParse(this.comboB_1.Text, out iSpeed_S);
 
-			// The accepted range is 200 to 5000, whatever the message text says.
 			if(iSpeed_S<200 || iSpeed_S>5000)
 			{
-				StringOperate.Alert("转速应在200－1000之间。");
+				StringOperate.Alert("转速应在200－5000之间。");
 				return false;
 			}
 
@@ -543,12 +542,12 @@ namespace Interop.Office.Core
 				if2 = Convert.ToSingle(dt1.Rows[0][0]);
 			}
 
-			// Snaps Ld to the nearest standard length. On a tie iRet stays 0.
+			// Snaps Ld to the nearest standard length. A tie takes the shorter one.
 			if (Math.Abs(if1 - Ld) < Math.Abs(if2 - Ld))
 			{
 				iRet = if1;
 			}
-			else if (Math.Abs(if1 - Ld) > Math.Abs(if2 - Ld))
+			else
 			{
 				iRet = if2;
 			}

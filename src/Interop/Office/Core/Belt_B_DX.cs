@@ -224,7 +224,7 @@ namespace Interop.Office.Core
 			{ return ("SPB"); }
 
 			if (R > 190 && R < 200 && G > 250 && B > 240)
-			{ return ("C"); }
+			{ return ("SPC"); }
 
 			if (R > 160 && R < 170 && G > 220 && G < 230 && B > 250)
 			{ return ("SPC"); }
