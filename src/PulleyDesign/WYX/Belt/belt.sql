@@ -97,3 +97,25 @@ UPDATE PV_length2 SET SPZ = 1 WHERE length BETWEEN 630 AND 3550;
 UPDATE PV_length2 SET SPA = 1 WHERE length BETWEEN 800 AND 4500;
 UPDATE PV_length2 SET SPB = 1 WHERE length BETWEEN 1250 AND 8000;
 UPDATE PV_length2 SET SPC = 1 WHERE length BETWEEN 2000 AND 12500;
+
+-- 多楔带 PH、PJ、PK、PL、PM (GB/T 16588 带轮轮槽, GB/T 13552 带): by type the groove spacing e,
+-- edge fmin, groove angle, groove top radius ra min and bottom radius ri max, the difference 2δ
+-- between effective and outside diameter, the least effective diameter dmin, and the range of the
+-- standard effective lengths Lmin to Lmax taken from DV_length.
+CREATE TABLE DV_lc (类型 TEXT PRIMARY KEY, e REAL, f REAL, 槽角 REAL, ra REAL, ri REAL, [2δ] REAL,
+  dmin REAL, Lmin REAL, Lmax REAL);
+INSERT INTO DV_lc VALUES ('PH', 1.6, 1.3, 40, 0.15, 0.3, 0.69, 13, 450, 2500),
+  ('PJ', 2.34, 1.8, 40, 0.2, 0.4, 0.81, 12, 450, 2500),
+  ('PK', 3.56, 2.5, 40, 0.25, 0.5, 1.68, 45, 630, 2500),
+  ('PL', 4.7, 3.3, 40, 0.4, 0.4, 3.5, 75, 1250, 6300),
+  ('PM', 9.4, 6.4, 40, 0.75, 0.75, 5.92, 180, 2240, 16000);
+-- 多楔带轮有效直径 de 系列: a type's diameters are those from its dmin up.
+CREATE TABLE DVd (直径 REAL PRIMARY KEY);
+INSERT INTO DVd VALUES (12), (13), (14), (16), (18), (20), (22.4), (25), (28), (31.5), (35.5), (40),
+  (45), (50), (56), (63), (71), (75), (80), (90), (100), (112), (125), (140), (160), (180), (200),
+  (224), (250), (280), (315), (355), (400), (450), (500), (560), (630), (710), (800), (900), (1000);
+-- 多楔带有效长度 Le 系列.
+CREATE TABLE DV_length (长度 REAL PRIMARY KEY);
+INSERT INTO DV_length VALUES (450), (475), (500), (560), (630), (710), (800), (900), (1000), (1120),
+  (1250), (1400), (1600), (1800), (2000), (2240), (2500), (2800), (3150), (3550), (4000), (4500),
+  (5000), (5600), (6300), (7100), (8000), (9000), (10000), (11200), (12500), (14000), (16000);
