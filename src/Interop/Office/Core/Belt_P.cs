@@ -355,12 +355,11 @@ namespace Interop.Office.Core
             {
                 try
                 {
-                    // The midpoint default needs both bounds to parse as Int16. A fractional bound
-                    // or one above 32767 throws, is swallowed, and leaves a0 blank. 1140 and 3800
-                    // give 2470.
-                    Int16 iMin = Convert.ToInt16(textD_Min.Text);
-                    Int32 iMax = Convert.ToInt16(textD_max.Text);
-                    int dbl_result = (iMin + iMax) / 2;
+                    // The default is the middle of the range: 1140 and 3800 give 2470, 217.5 and
+                    // 725 give 471.25.
+                    double iMin = Convert.ToDouble(textD_Min.Text);
+                    double iMax = Convert.ToDouble(textD_max.Text);
+                    double dbl_result = (iMin + iMax) / 2;
                     textD_Middle.Text = dbl_result.ToString();
                 }
                 catch { }
