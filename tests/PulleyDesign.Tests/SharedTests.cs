@@ -1,6 +1,9 @@
 using Interop.Office.Core;
+using System.Collections.Generic;
 using System.Globalization;
+using System.IO;
 using System.Threading;
+using System.Linq;
 using System.Windows.Forms;
 using Xunit;
 
@@ -34,6 +37,30 @@ namespace PulleyDesign.Tests
             finally
             {
                 Thread.CurrentThread.CurrentUICulture = culture;
+            }
+        }
+
+        [Fact]
+        public void JobsThatNeedTheDatabaseStopWithAnAlertWhenItDoesNotOpen()
+        {
+            string db = AllData.StartUpPath + "/WYX/Belt/belt.db";
+            using (Bel bel = Ui.OpenBel())
+            {
+                Ui.Find<Button>(bel, "btnNext").PerformClick();
+                Ui.Find<Button>(bel, "btnStepTo3").PerformClick();
+                List<string> messages = new List<string>();
+                File.Move(db, db + ".away");
+                try
+                {
+                    Ui.Modal(() => Ui.Find<Button>(bel, "btn_Technologe").PerformClick(), Ui.Message(messages));
+                }
+                finally
+                {
+                    File.Move(db + ".away", db);
+                }
+
+                Assert.Equal("无法连接数据库!", Assert.Single(messages));
+                Assert.DoesNotContain(Application.OpenForms.Cast<Form>(), form => form.Text == "技术参数");
             }
         }
     }
