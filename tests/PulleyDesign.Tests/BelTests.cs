@@ -22,18 +22,9 @@ namespace PulleyDesign.Tests
                 Assert.Equal(616, double.Parse(Ui.Find<TextBox>(bel, "textD_Min").Text), 6);
                 Assert.Equal(1760, double.Parse(Ui.Find<TextBox>(bel, "textD_max").Text), 6);
                 Assert.Contains("250", Ui.Find<ComboBox>(bel, "comboC_PV").Items.Cast<object>().Select(item => item.ToString()));
-            }
-        }
 
-        [Fact]
-        public void ActualCentreDistanceTakesTheNearestStandardLength()
-        {
-            using (Bel bel = Ui.OpenBel())
-            {
-                Ui.Find<TextBox>(bel, "textD_Middle").Text = "1200";
-                Ui.Find<Button>(bel, "btn_Middle2").PerformClick();
-
-                // Ld = 2400 + π/2·880 + 380²/4800 = 3812.38; the C lengths beside it are 3520 and 4060.
+                // The default a0 = 1200 is confirmed once: Ld = 2400 + π/2·880 + 380²/4800 = 3812.38; the C
+                // lengths beside it are 3520 and 4060.
                 Assert.Equal("3812.38", Ui.Find<TextBox>(bel, "textD_length").Tag);
                 Assert.Equal("4060", Ui.Find<TextBox>(bel, "textD_length").Text);
                 Assert.Equal("1323.81", Ui.Find<TextBox>(bel, "textD_middle2").Text);

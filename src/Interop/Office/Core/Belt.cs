@@ -55,7 +55,7 @@ namespace Interop.Office.Core
 			this.textC_1.Text = "200";
 			this.comboC_PV.Text = "250";
 			this.textD_Middle.Text = "1200";
-			btn_Middle2.PerformClick(); //实际中心距及包角保留不住，因此点击一次确认按钮
+			btn_Middle2_Click(null, null); //实际中心距及包角保留不住，因此点击一次确认按钮
 		}
 		#region
 		private void btnUp_Step_Click(object sender, EventArgs e)
