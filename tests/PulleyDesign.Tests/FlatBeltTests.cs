@@ -101,8 +101,7 @@ namespace PulleyDesign.Tests
                 string[] lines = Output(() => Ui.Modal(() => Click(bel, "btnCreate_Pidai"), Ui.Message(messages)));
 
                 Assert.Equal("皮带创建成功", Assert.Single(messages));
-                // The page titles every part built off tab 2 大带轮, the belt too.
-                Assert.Equal(new[] { "D1@草图2, 0.05", "D2@草图2, 0.0036", "d1@草图1, 0.0936", "d2@草图1, 0.2536", "dist@草图1, 2.21" }, lines.Take(5).Select(line => line.Substring(line.IndexOf(", ") + 2)));
+                Assert.Equal(new[] { "皮带, D1@草图2, 0.05", "皮带, D2@草图2, 0.0036", "皮带, d1@草图1, 0.0936", "皮带, d2@草图1, 0.2536", "皮带, dist@草图1, 2.21", "皮带, 名称, 皮带" }, lines.Take(6));
             }
         }
 

@@ -53,6 +53,9 @@ namespace PulleyDesign.Tests
                 Assert.Equal("19.2", Text(bel, "lblA_Pd"));
 
                 Ui.Find<TextBox>(bel, "comboB_2").Text = "B";
+                // A diameter that is not a number leaves the large diameter as it was.
+                Ui.Find<ComboBox>(bel, "comboC_PV").Text = "14a";
+                Assert.Equal("630", Text(bel, "textC_R_big"));
                 Ui.Find<ComboBox>(bel, "comboC_PV").Text = "140";
                 Ui.Find<TextBox>(bel, "textD_Middle").Text = "700";
                 Click(bel, "btn_Middle2");
@@ -183,6 +186,14 @@ namespace PulleyDesign.Tests
                 string lines = Ui.Console(() => Ui.Modal(() => Click(bel, "btn_small"), Ui.Message(messages)));
                 Assert.Equal("小带轮创建完成", Assert.Single(messages));
                 Assert.Contains("小带轮, bd@草图1, 0.0152", lines);
+
+                // A section with no groove data clears the groove fields; 下一步 still moves on.
+                Ui.Tab(bel, "设计计算");
+                Family(bel, "radioB_2", Section("SPX"));
+                Click(bel, "btnNext");
+                Assert.Equal("", Text(bel, "txtCS1"));
+                Click(bel, "btnStepTo3");
+                Assert.Equal("小带轮设计", Ui.Find<TabControl>(bel, "tabControl1").SelectedTab.Text);
             }
         }
 

@@ -38,7 +38,7 @@ namespace Interop.Office.Core
         private void SetDynamicForm(string strName, Control ctl)
         {
             // Clear detaches the previous panel without disposing it, and Add then moves ctl out
-            // of its owning form.
+            // of its owning form; the panels are disposed when Bel closes.
             this.panel1.Controls.Clear();
             this.panel1.Controls.Add(ctl);
             Text = this.baseText + "-" + strName;
@@ -127,10 +127,10 @@ namespace Interop.Office.Core
 
         private void Bel_FormClosing(object sender, FormClosingEventArgs e)
         {
-            if (this.b1 != null) { this.b1.Dispose(); }
-            if (this.b2 != null) { this.b2.Dispose(); }
-            if (this.b3 != null) { this.b3.Dispose(); }
-            if (this.b4 != null) { this.b4.Dispose(); }
+            if (this.b1 != null) { this.b1.panel1.Dispose(); this.b1.Dispose(); }
+            if (this.b2 != null) { this.b2.panel1.Dispose(); this.b2.Dispose(); }
+            if (this.b3 != null) { this.b3.panel1.Dispose(); this.b3.Dispose(); }
+            if (this.b4 != null) { this.b4.panel1.Dispose(); this.b4.Dispose(); }
 
         }
 

@@ -305,9 +305,14 @@ namespace Interop.Office.Core
 				return;
 			}
 
-			float iRe = Convert.ToSingle(this.comboC_33.Text);
+			float iRe;
+			float iPv;
 
-			float iPv = Convert.ToSingle(this.comboC_PV.Text);
+			// A diameter or slip rate that is not a number leaves the large diameter as it was.
+			if (!float.TryParse(this.comboC_33.Text, out iRe) || !float.TryParse(this.comboC_PV.Text, out iPv))
+			{
+				return;
+			}
 			// Large-pulley diameter is i·dd1·(1−ε). For example, with n1=500 and n2=200, i=2.5;
 			// with dd1=250 and ε=0.015 this gives 615.6. The result is then snapped to a table
 			// diameter.
@@ -885,6 +890,14 @@ namespace Interop.Office.Core
 		private void btnStepTo3_Click_1(object sender, EventArgs e)
 		{
 			this.btnDown_Step_Click(null, null);
+
+			// A type with no groove data leaves the groove fields cleared and gives no pulley
+			// defaults.
+			if (txtCS1.Text == "")
+			{
+				return;
+			}
+
 			double iC0 = Convert.ToDouble(txtCS1.Text);  //h
 			double iC1 = Convert.ToDouble(txtCS2.Text);  //hf
 			double iC2 = Convert.ToDouble(txtCS3.Text);  //e
@@ -1131,6 +1144,7 @@ namespace Interop.Office.Core
 
 			if (folder.ShowDialog() != DialogResult.OK)
 			{
+				folder.Dispose();
 				return;
 			}
 
@@ -1532,6 +1546,7 @@ namespace Interop.Office.Core
 			
 				ShowPicture frm = new ShowPicture(pic.Image);
 				frm.ShowDialog();
+				frm.Dispose();
 			}
 			catch
 			{

@@ -297,11 +297,10 @@ namespace Interop.Office.Core
 			try
 			{
 				float N1_1 = Convert.ToSingle(str_n1);
-				for (int j = 0; j < i; j++)
+				for (int j = 1; j < i; j++)
 				{
-					// A value at or below the first entry gives j = 0, and reading index -1
-					// throws. The empty catch then leaves that point at 0.
-					if (N1_1 <= N1[j])
+					// A value below the first entry matches nothing and leaves that point at 0.
+					if (N1[0] <= N1_1 && N1_1 <= N1[j])
 					{
 						int Aoint = j;
 						int bpoint = j - 1;
@@ -315,7 +314,7 @@ namespace Interop.Office.Core
 						//画线
 						System.Drawing.Graphics g = this.pictureBox1.CreateGraphics();
 						// The horizontal line spans the plot's x range in pixels, from 39 to 420.
-						g.DrawLine(new System.Drawing.Pen(Color.Red), new System.Drawing.Point(39, Ypoint), new System.Drawing.Point(420, Ypoint));
+						g.DrawLine(System.Drawing.Pens.Red, new System.Drawing.Point(39, Ypoint), new System.Drawing.Point(420, Ypoint));
 						g.Dispose();
 
 						break;
@@ -331,9 +330,9 @@ namespace Interop.Office.Core
 			try
 			{
 				float KA_1 = Convert.ToSingle(str_ka);
-				for (int j = 0; j < l; j++)
+				for (int j = 1; j < l; j++)
 				{
-					if (KA_1 <= KA[j])
+					if (KA[0] <= KA_1 && KA_1 <= KA[j])
 					{
 						int Aoint = j;
 						int bpoint = j - 1;
@@ -345,7 +344,7 @@ namespace Interop.Office.Core
 
 						//画线
 						System.Drawing.Graphics g = this.pictureBox1.CreateGraphics();
-						g.DrawLine(new System.Drawing.Pen(Color.Red), new System.Drawing.Point(Xpoint, 6), new System.Drawing.Point(Xpoint, 252));
+						g.DrawLine(System.Drawing.Pens.Red, new System.Drawing.Point(Xpoint, 6), new System.Drawing.Point(Xpoint, 252));
 						g.Dispose();
 
 						break;
@@ -382,9 +381,9 @@ namespace Interop.Office.Core
 			try
 			{
 				float N1_1 = Convert.ToSingle(str_n1);
-				for (int j = 0; j < i; j++)
+				for (int j = 1; j < i; j++)
 				{
-					if (N1_1 <= N1[j])
+					if (N1[0] <= N1_1 && N1_1 <= N1[j])
 					{
 						int Aoint = j;
 						int bpoint = j - 1;
@@ -397,7 +396,7 @@ namespace Interop.Office.Core
 
 						//画线
 						System.Drawing.Graphics g = this.pictureBox1.CreateGraphics();
-						g.DrawLine(new System.Drawing.Pen(Color.Red), new System.Drawing.Point(23, Ypoint), new System.Drawing.Point(404, Ypoint));
+						g.DrawLine(System.Drawing.Pens.Red, new System.Drawing.Point(23, Ypoint), new System.Drawing.Point(404, Ypoint));
 						g.Dispose();
 
 						break;
@@ -413,9 +412,9 @@ namespace Interop.Office.Core
 			try
 			{
 				float KA_1 = Convert.ToSingle(str_ka);
-				for (int j = 0; j < l; j++)
+				for (int j = 1; j < l; j++)
 				{
-					if (KA_1 <= KA[j])
+					if (KA[0] <= KA_1 && KA_1 <= KA[j])
 					{
 						int Aoint = j;
 						int bpoint = j - 1;
@@ -427,7 +426,7 @@ namespace Interop.Office.Core
 
 						//画线
 						System.Drawing.Graphics g = this.pictureBox1.CreateGraphics();
-						g.DrawLine(new System.Drawing.Pen(Color.Red), new System.Drawing.Point(Xpoint, 19), new System.Drawing.Point(Xpoint, 248));
+						g.DrawLine(System.Drawing.Pens.Red, new System.Drawing.Point(Xpoint, 19), new System.Drawing.Point(Xpoint, 248));
 						g.Dispose();
 
 						break;
@@ -461,9 +460,9 @@ namespace Interop.Office.Core
 			try
 			{
 				float N1_1 = Convert.ToSingle(str_n1);
-				for (int j = 0; j < i; j++)
+				for (int j = 1; j < i; j++)
 				{
-					if (N1_1 <= N1[j])
+					if (N1[0] <= N1_1 && N1_1 <= N1[j])
 					{
 						int Aoint = j;
 						int bpoint = j - 1;
@@ -476,7 +475,7 @@ namespace Interop.Office.Core
 
 						//画线
 						System.Drawing.Graphics g = this.pictureBox1.CreateGraphics();
-						g.DrawLine(new System.Drawing.Pen(Color.Red), new System.Drawing.Point(39, Ypoint), new System.Drawing.Point(420, Ypoint));
+						g.DrawLine(System.Drawing.Pens.Red, new System.Drawing.Point(21, Ypoint), new System.Drawing.Point(416, Ypoint));
 						g.Dispose();
 
 						break;
@@ -492,9 +491,9 @@ namespace Interop.Office.Core
 			try
 			{
 				float KA_1 = Convert.ToSingle(str_ka);
-				for (int j = 0; j < l; j++)
+				for (int j = 1; j < l; j++)
 				{
-					if (KA_1 <= KA[j])
+					if (KA[0] <= KA_1 && KA_1 <= KA[j])
 					{
 						int Aoint = j;
 						int bpoint = j - 1;
@@ -506,7 +505,7 @@ namespace Interop.Office.Core
 
 						//画线
 						System.Drawing.Graphics g = this.pictureBox1.CreateGraphics();
-						g.DrawLine(new System.Drawing.Pen(Color.Red), new System.Drawing.Point(Xpoint, 6), new System.Drawing.Point(Xpoint, 252));
+						g.DrawLine(System.Drawing.Pens.Red, new System.Drawing.Point(Xpoint, 41), new System.Drawing.Point(Xpoint, 259));
 						g.Dispose();
 
 						break;

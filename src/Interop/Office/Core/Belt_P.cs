@@ -139,13 +139,17 @@ namespace Interop.Office.Core
         #region 公用方法
 
         /// <summary>
-        /// 小带轮零件名："小带轮"，大带轮即返回"大带轮"
+        /// 小带轮零件名："小带轮"，大带轮即返回"大带轮"，皮带即返回"皮带"
         /// </summary>
         string FileNameNOConf
         {
             get
             {
-                if (bIs_big)
+                if (tabControl1.SelectedIndex == 1)
+                {
+                    return "皮带";
+                }
+                else if (bIs_big)
                 {
                     return "大带轮";
                 }
@@ -165,7 +169,8 @@ namespace Interop.Office.Core
             {
                 // Only tab index 2 counts as the small pulley; every other tab reports true. Tab
                 // order is 0 calculation, 1 belt parameters, 2 small pulley, 3 large pulley, 4
-                // joints. FileNameNOConf and the P2_/P3_ choice in the builders follow this.
+                // joints. FileNameNOConf on the pulley tabs and the P2_/P3_ choice in the builders
+                // follow this.
                 if (tabControl1.SelectedIndex == 2)
                     return false;
                 else
@@ -261,8 +266,8 @@ namespace Interop.Office.Core
                 {
                     txtA_Ka.Text = strResultKa;
                 }
-                Ek.Dispose();
             }
+            Ek.Dispose();
         }
 
         /// <summary>
@@ -313,6 +318,7 @@ namespace Interop.Office.Core
                     txtD_d2s.Text = b3.strResult_d2s;
                     txtD_Speed.Text = b3.str_v;
                 }
+                b3.Dispose();
             }
             catch
             {
@@ -373,6 +379,7 @@ namespace Interop.Office.Core
                 textD_Angle_Ka.Text = b3.Angle_Ka;
                 textD_YY.Text = b3.YY;
             }
+            b3.Dispose();
 
         }
 
@@ -409,6 +416,7 @@ namespace Interop.Office.Core
                     //C2 宽度计算：带宽确定式中的带的横截面积A（mm2）
                     str_Width_area = b3.Return_Area;
                 }
+                b3.Dispose();
             }
             catch { }
         }
@@ -440,6 +448,7 @@ namespace Interop.Office.Core
                 str_Old_K8 = select_width.txt_K8.Text;
                 str_Old_P0 = select_width.txt_P0.Text;
             }
+            select_width.Dispose();
         }
 
         private void btnNext1_Click(object sender, System.EventArgs e)
@@ -767,7 +776,7 @@ namespace Interop.Office.Core
             //添加零件名属性:
             CustomPropertyManager propMgr = Part.Extension.get_CustomPropertyManager(((Configuration)Part.ConfigurationManager.ActiveConfiguration).Name);
             // 名称 carries the same text as the document title, taken from FileNameNOConf and so
-            // from bIs_big at this moment. Both properties go on the active configuration.
+            // from the current tab. Both properties go on the active configuration.
             propMgr.Add2("名称", (int)swCustomInfoType_e.swCustomInfoText, FileNameNOConf);
             propMgr.Add2("类别", (int)swCustomInfoType_e.swCustomInfoText, "专用件");
 
