@@ -53,9 +53,16 @@ namespace PulleyDesign.Tests
                 Assert.Equal("19.2", Text(bel, "lblA_Pd"));
 
                 Ui.Find<TextBox>(bel, "comboB_2").Text = "B";
-                // A diameter that is not a number leaves the large diameter as it was.
+                // A diameter that is not a number leaves the large diameter and the length as they
+                // were, and 下一步 gives no pulley defaults.
                 Ui.Find<ComboBox>(bel, "comboC_PV").Text = "14a";
+                Click(bel, "btn_Middle2");
+                Click(bel, "btnNext");
+                Click(bel, "btnStepTo3");
                 Assert.Equal("630", Text(bel, "textC_R_big"));
+                Assert.Equal("4060", Text(bel, "textD_length"));
+                Assert.Equal("", Text(bel, "txt_CS0"));
+                Ui.Tab(bel, "设计计算");
                 Ui.Find<ComboBox>(bel, "comboC_PV").Text = "140";
                 Ui.Find<TextBox>(bel, "textD_Middle").Text = "700";
                 Click(bel, "btn_Middle2");

@@ -474,9 +474,15 @@ namespace Interop.Office.Core
 				return;
 			}
 			//Ld所需基准长度 
-			float a = Convert.ToSingle(this.textD_Middle.Text);
-			float dd1 = Convert.ToSingle(this.comboC_PV.Text);
-			float dd2 = Convert.ToSingle(this.textC_R_big.Text);
+			float a;
+			float dd1;
+			float dd2;
+
+			// A value that is not a number gives no length.
+			if (!float.TryParse(this.textD_Middle.Text, out a) || !float.TryParse(this.comboC_PV.Text, out dd1) || !float.TryParse(this.textC_R_big.Text, out dd2))
+			{
+				return;
+			}
 
 			// Belt reference length is Ld = 2a + π/2(dd1+dd2) + (dd1−dd2)²/(4a). For a=1200,
 			// dd1=250, dd2=630: 2400 + 1382.3 + 30.1 ≈ 3812.4.
@@ -891,9 +897,11 @@ namespace Interop.Office.Core
 		{
 			this.btnDown_Step_Click(null, null);
 
-			// A type with no groove data leaves the groove fields cleared and gives no pulley
-			// defaults.
-			if (txtCS1.Text == "")
+			double i_dd;
+
+			// A type with no groove data leaves the groove fields cleared, and a small diameter
+			// that is not a number has no pulley; neither gives pulley defaults.
+			if (txtCS1.Text == "" || !double.TryParse(comboC_PV.Text, out i_dd))
 			{
 				return;
 			}
@@ -905,7 +913,6 @@ namespace Interop.Office.Core
 
 			double iCn1 = Convert.ToDouble(txtCS5.Text);
 			double iZ1 = Convert.ToDouble(txtCS9.Text);
-			double i_dd = Convert.ToDouble(comboC_PV.Text);
 			double i_d1 = Convert.ToDouble(textC_R_big.Text);
 
 			// Rim width is Bd = (z−1)·e + 2f. For 3 grooves, e=19 and f=12.5: 2·19 + 25 = 63.
